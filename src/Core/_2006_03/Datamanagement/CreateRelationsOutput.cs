@@ -1,0 +1,47 @@
+using System;
+using System.Xml.Serialization;
+using System.Diagnostics;
+ /// <summary>
+ /// <para>The output for creating a relation.</para>
+ /// </summary>
+namespace Garsato.Schemas.Core._2006_03.Datamanagement
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true)]
+    [System.Xml.Serialization.XmlRootAttribute("CreateRelationsOutput", Namespace = "http://garsato.com/Schemas/Core/2006-03/DataManagement", IsNullable = false)]
+    public class CreateRelationsOutput
+    {
+        private string ClientIdField;
+
+        private Garsato.Schemas.Soa._2006_03.Base.ModelObject RelationField;
+
+        [System.Xml.Serialization.XmlAttributeAttribute(AttributeName = "clientId")]
+        public string ClientId { get { return this.ClientIdField; } set { this.ClientIdField = value; } }
+
+        public string getClientId()
+        {
+            return this.ClientIdField;
+        }
+
+        public void  setClientId(string val)
+        {
+            this.ClientIdField = val;
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute("relation")]
+        public Garsato.Schemas.Soa._2006_03.Base.ModelObject Relation { get { return this.RelationField; } set { this.RelationField = value; } }
+
+        public Garsato.Schemas.Soa._2006_03.Base.ModelObject getRelation()
+        {
+            return this.RelationField;
+        }
+
+        public void  setRelation(Garsato.Schemas.Soa._2006_03.Base.ModelObject val)
+        {
+            this.RelationField = val;
+        }
+    }
+}

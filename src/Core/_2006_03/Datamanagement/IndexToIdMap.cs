@@ -1,0 +1,79 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Collections;
+using System.ComponentModel;
+using System.Diagnostics;
+using Garsato.Schemas.Soa._2006_03.Base;
+using System.Xml.Serialization;
+using System.Xml;
+
+namespace Garsato.Schemas.Core._2006_03.Datamanagement
+{
+	
+	[XmlRoot(Namespace="http://garsato.com/Schemas/Core/2006-03/DataManagement", IsNullable=false)][XmlType(AnonymousType=true)]
+	[Serializable()]
+	[DesignerCategory("code")]
+	[DebuggerStepThrough()]
+	[GeneratedCode("xsd2csharp", "1.0")]
+	public class IndexToIdMap
+	{
+		[XmlAttribute("key",AttributeName="key")]
+		public int Key
+		{
+			get
+			{
+				return KeyField;
+			}
+			set
+			{
+				KeyField = (int) value;
+			}
+		}
+
+		public int getKey() {
+            return this.KeyField;
+        }
+
+		public void setKey(int val) {
+            this.KeyField = val;
+        }
+		[XmlElement("value")]
+		public ItemIdsAndInitialRevisionIds[] Value
+		{
+			get
+			{
+				return ValueField;
+			}
+			set
+			{
+				ValueField = value;
+			}
+		}
+
+		public System.Collections.ArrayList getValue() {
+
+			if (this.ValueField == null) {
+
+			    return new System.Collections.ArrayList();
+
+			}
+
+			return new System.Collections.ArrayList(this.ValueField);
+
+        }
+
+ 
+
+		public void setValue(System.Collections.ArrayList val) {
+
+			this.ValueField = new ItemIdsAndInitialRevisionIds[val.Count];
+
+			val.CopyTo(this.ValueField);
+
+		}
+
+		
+		private int KeyField;
+		private ItemIdsAndInitialRevisionIds[] ValueField;
+	}
+	}

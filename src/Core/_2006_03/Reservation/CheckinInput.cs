@@ -1,0 +1,44 @@
+using System.Xml.Serialization;
+
+namespace Garsato.Schemas.Core._2006_03.Reservation
+{
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
+	[System.SerializableAttribute()]
+	[System.Diagnostics.DebuggerStepThroughAttribute()]
+	[System.ComponentModel.DesignerCategoryAttribute("code")]
+	[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://garsato.com/Schemas/Core/2006-03/Reservation", IsNullable=false)]
+	public class CheckinInput
+	{
+		private Garsato.Schemas.Soa._2006_03.Base.ModelObject[] ObjectsField;
+
+		[System.Xml.Serialization.XmlElementAttribute("objects")]
+		public Garsato.Schemas.Soa._2006_03.Base.ModelObject[] Objects
+		{
+			get
+			{
+				return ObjectsField;
+			}
+			set
+			{
+				ObjectsField = value;
+			}
+		}
+
+		public System.Collections.ArrayList getObjects()
+		{
+			if ((ObjectsField == null))
+			{
+				return new System.Collections.ArrayList();
+			}
+
+			return new System.Collections.ArrayList(((System.Collections.ICollection)(ObjectsField)));
+		}
+
+		public void setObjects(System.Collections.ArrayList val)
+		{
+			ObjectsField = ((Garsato.Schemas.Soa._2006_03.Base.ModelObject[])(new Garsato.Schemas.Soa._2006_03.Base.ModelObject[val.Count]));
+			val.CopyTo(ObjectsField);
+		}
+	}
+}

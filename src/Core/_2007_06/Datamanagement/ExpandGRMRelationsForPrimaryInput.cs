@@ -1,0 +1,63 @@
+namespace Garsato.Schemas.Core._2007_06.Datamanagement {
+    using System.Xml.Serialization;
+
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://garsato.com/Schemas/Core/2007-06/DataManagement", IsNullable = false)]
+    public class ExpandGRMRelationsForPrimaryInput {
+        
+        private Garsato.Schemas.Soa._2006_03.Base.ModelObject[] PrimaryObjectsField;
+        
+        private ExpandGRMRelationsPref PrefField;
+
+
+        [System.Xml.Serialization.XmlElementAttribute("primaryObjects")]
+        public Garsato.Schemas.Soa._2006_03.Base.ModelObject[] PrimaryObjects {
+            get {
+                return this.PrimaryObjectsField;
+            }
+            set {
+                this.PrimaryObjectsField = value;
+            }
+        }
+
+
+        public System.Collections.ArrayList getPrimaryObjects() {
+            if ((this.PrimaryObjectsField == null)) {
+                return new System.Collections.ArrayList();
+            }
+            else {
+                return new System.Collections.ArrayList(this.PrimaryObjectsField);
+            }
+        }
+
+        public void setPrimaryObjects(System.Collections.ArrayList val) {
+            this.PrimaryObjectsField = new Garsato.Schemas.Soa._2006_03.Base.ModelObject[val.Count];
+            val.CopyTo(this.PrimaryObjectsField);
+        }
+
+
+        [System.Xml.Serialization.XmlElementAttribute("pref")]
+        public ExpandGRMRelationsPref Pref {
+            get {
+                return this.PrefField;
+            }
+            set {
+                this.PrefField = value;
+            }
+        }
+
+
+        public ExpandGRMRelationsPref getPref() {
+            return PrefField;
+        }
+        
+        public void setPref(ExpandGRMRelationsPref val) {
+            this.PrefField = val;
+        }
+    }
+}

@@ -1,0 +1,58 @@
+namespace Garsato.Schemas.Core._2007_06.Lov {
+    using System.Xml.Serialization;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://garsato.com/Schemas/Core/2007-06/LOV", IsNullable=false)]
+    public class LOVInfo {
+        
+        private string typeNameField;
+        
+        private string[] propNamesField;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(AttributeName = "typeName")]
+        public string TypeName {
+            get {
+                return this.typeNameField;
+            }
+            set {
+                this.typeNameField = value;
+            }
+        }
+
+        public string getTypeName() {
+        	return this.typeNameField;
+        }
+        
+        public void setTypeName(string val)
+        {
+        	this.typeNameField = val;
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("propNames")]
+        public string[] PropNames {
+            get {
+                return this.propNamesField;
+            }
+            set {
+                this.propNamesField = value;
+            }
+        }
+
+        public System.Collections.ArrayList getPropNames() {
+        	if (this.propNamesField == null) 
+        	{
+            	return new System.Collections.ArrayList();
+        	}
+        	else return new System.Collections.ArrayList(this.propNamesField);
+        }
+        
+        public void setPropNames(System.Collections.ArrayList val) {
+        	this.propNamesField = new string[val.Count];
+        	val.CopyTo(this.propNamesField);
+        }
+    }
+}

@@ -1,0 +1,56 @@
+namespace Garsato.Schemas.Core._2008_06.Datamanagement {
+    using System.Diagnostics;
+    using System.Xml.Serialization;
+    using System.Xml.Schema;
+    using System;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    [System.Xml.Serialization.XmlRootAttribute("FloatMap", Namespace="http://garsato.com/Schemas/Core/2008-06/DataManagement", IsNullable=false)]
+    public class FloatMap {
+        
+        private string keyField;
+        
+        private float valueField;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(AttributeName="key")]
+        public string Key {
+            get {
+                return this.keyField;
+            }
+            set {
+                this.keyField = value;
+            }
+        }
+
+        public string getKey() {
+            return this.keyField;
+        }
+
+        public void setKey(string val) {
+            this.keyField = val;
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute(AttributeName="value")]
+        public float Value {
+            get {
+                return this.valueField;
+            }
+            set {
+                this.valueField = value;
+            }
+        }
+
+        public float getValue() {
+            return this.valueField;
+        }
+
+        public void setValue(float val) {
+            this.valueField = val;
+        }
+    }
+}

@@ -1,0 +1,63 @@
+namespace Garsato.Schemas.Core._2008_06.Datamanagement {
+    using System.Diagnostics;
+    using System.Xml.Serialization;
+    using System.Collections;
+    using System.Xml.Schema;
+    using System;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    [System.Xml.Serialization.XmlRootAttribute("FloatVectorMap", Namespace="http://garsato.com/Schemas/Core/2008-06/DataManagement", IsNullable=false)]
+    public class FloatVectorMap {
+        
+        private string keyField;
+        
+        private float[] valueField;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(AttributeName="key")]
+        public string Key {
+            get {
+                return this.keyField;
+            }
+            set {
+                this.keyField = value;
+            }
+        }
+
+        public string getKey() {
+            return this.keyField;
+        }
+
+        public void setKey(string val) {
+            this.keyField = val;
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute("value")]
+        public float[] Value {
+            get {
+                return this.valueField;
+            }
+            set {
+                this.valueField = value;
+            }
+        }
+
+        public System.Collections.ArrayList getValue() {
+            if ((this.valueField == null)) {
+                return new System.Collections.ArrayList();
+            }
+            else {
+                return new System.Collections.ArrayList(this.valueField);
+            }
+        }
+
+        public void setValue(System.Collections.ArrayList val) {
+            this.valueField = new float[val.Count];
+            val.CopyTo(this.valueField);
+        }
+    }
+}

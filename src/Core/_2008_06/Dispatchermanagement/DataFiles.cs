@@ -1,0 +1,51 @@
+using System;
+using System.Diagnostics;
+using System.Xml.Serialization;
+using System.Xml.Schema;
+using System.ComponentModel;
+
+namespace Garsato.Schemas.Core._2008_06.Dispatchermanagement {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://garsato.com/Schemas/Core/2008-06/DispatcherManagement", IsNullable = false)]
+    public partial class DataFiles {
+        private string KeyField;
+        private Garsato.Schemas.Soa._2006_03.Base.ModelObject FileField;
+        [XmlAttribute(AttributeName = "key")]
+        public string Key {
+            get {
+                return this.KeyField;
+            }
+            set {
+                this.KeyField = value;
+            }
+        }
+        public string getKey() {
+            return KeyField;
+        }
+
+        public void setKey(string val) {
+            this.KeyField = val;
+        }
+        [XmlElement("file")]
+        public Garsato.Schemas.Soa._2006_03.Base.ModelObject File {
+            get {
+                return this.FileField;
+            }
+            set {
+                this.FileField = value;
+            }
+        }
+
+        public Garsato.Schemas.Soa._2006_03.Base.ModelObject getFile() {
+            return FileField;
+        }
+
+        public void setFile(Garsato.Schemas.Soa._2006_03.Base.ModelObject val) {
+            this.FileField = val;
+        }
+    }
+}

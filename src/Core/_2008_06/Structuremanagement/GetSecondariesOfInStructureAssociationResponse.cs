@@ -1,0 +1,59 @@
+namespace Garsato.Schemas.Core._2008_06.Structuremanagement {
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://garsato.com/Schemas/Core/2008-06/StructureManagement", IsNullable=false)]
+    public class GetSecondariesOfInStructureAssociationResponse {
+        
+        private Garsato.Schemas.Soa._2006_03.Base.ServiceData ServiceDataField;
+        
+        private SecondariesOfInStructureAssociation[] SecondariesInfoField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(ElementName="ServiceData", Namespace="http://garsato.com/Schemas/Soa/2006-03/Base")]
+        public Garsato.Schemas.Soa._2006_03.Base.ServiceData ServiceData {
+            get {
+                return this.ServiceDataField;
+            }
+            set {
+                this.ServiceDataField = value;
+            }
+        }
+		
+		public Garsato.Schemas.Soa._2006_03.Base.ServiceData getServiceData() {
+			return this.ServiceDataField;
+		}
+		
+		public void setServiceData(Garsato.Schemas.Soa._2006_03.Base.ServiceData val) {
+			this.ServiceDataField = val;
+		}
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("secondariesInfo")]
+        public SecondariesOfInStructureAssociation[] SecondariesInfo {
+            get {
+                return this.SecondariesInfoField;
+            }
+            set {
+                this.SecondariesInfoField = value;
+            }
+        }
+		
+		public System.Collections.ArrayList getSecondariesInfo() {
+			if ((this.SecondariesInfoField == null)) {
+				return new System.Collections.ArrayList();
+			}
+			else {
+				return new System.Collections.ArrayList(this.SecondariesInfoField);
+			}
+		}
+		
+		public void setSecondariesInfo(System.Collections.ArrayList val) {
+			this.SecondariesInfoField = new SecondariesOfInStructureAssociation[val.Count];
+			val.CopyTo(this.SecondariesInfoField);
+		}
+    }
+}

@@ -1,0 +1,101 @@
+namespace Garsato.Schemas.Core._2008_06.Structuremanagement {
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    [System.Xml.Serialization.XmlRootAttribute("RemoveInStructureAssociationsInfo", Namespace="http://garsato.com/Schemas/Core/2008-06/StructureManagement", IsNullable=false)]
+    public class RemoveInStructureAssociationsInfo {
+        
+        private string associationTypeField;
+        
+        private Garsato.Schemas.Soa._2006_03.Base.ModelObject primaryBOMLineField;
+        
+        private Garsato.Schemas.Soa._2006_03.Base.ModelObject contextBOMLineField;
+        
+        private Garsato.Schemas.Soa._2006_03.Base.ModelObject[] secondariesField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(AttributeName="associationType")]
+        public string AssociationType {
+            get {
+                return this.associationTypeField;
+            }
+            set {
+                this.associationTypeField = value;
+            }
+        }
+		
+		public string getAssociationType() {
+			return this.associationTypeField;
+		}
+		
+		public void setAssociationType(string val) {
+			this.associationTypeField = val;
+		}
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("primaryBOMLine")]
+        public Garsato.Schemas.Soa._2006_03.Base.ModelObject PrimaryBOMLine {
+            get {
+                return this.primaryBOMLineField;
+            }
+            set {
+                this.primaryBOMLineField = value;
+            }
+        }
+		
+		public Garsato.Schemas.Soa._2006_03.Base.ModelObject getPrimaryBOMLine() {
+			return this.primaryBOMLineField;
+		}
+		
+		public void setPrimaryBOMLine(Garsato.Schemas.Soa._2006_03.Base.ModelObject val) {
+			this.primaryBOMLineField = val;
+		}
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("contextBOMLine")]
+        public Garsato.Schemas.Soa._2006_03.Base.ModelObject ContextBOMLine {
+            get {
+                return this.contextBOMLineField;
+            }
+            set {
+                this.contextBOMLineField = value;
+            }
+        }
+		
+		public Garsato.Schemas.Soa._2006_03.Base.ModelObject getContextBOMLine() {
+			return this.contextBOMLineField;
+		}
+		
+		public void setContextBOMLine(Garsato.Schemas.Soa._2006_03.Base.ModelObject val) {
+			this.contextBOMLineField = val;
+		}
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("secondaries")]
+        public Garsato.Schemas.Soa._2006_03.Base.ModelObject[] Secondaries {
+            get {
+                return this.secondariesField;
+            }
+            set {
+                this.secondariesField = value;
+            }
+        }
+		
+		public System.Collections.ArrayList getSecondaries() {
+			if ((this.secondariesField == null)) {
+				return new System.Collections.ArrayList();
+			}
+			else {
+				return new System.Collections.ArrayList(this.secondariesField);
+			}
+		}
+		
+		public void setSecondaries(System.Collections.ArrayList val) {
+			this.secondariesField = new Garsato.Schemas.Soa._2006_03.Base.ModelObject[val.Count];
+			val.CopyTo(this.secondariesField);
+		}
+    }
+}

@@ -1,0 +1,15 @@
+using System.Xml.Serialization;
+
+namespace Garsato.Schemas.Core._2010_04.Languageinformation
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://plm.example/Schemas/Core/2010-04/LanguageInformation", IsNullable=false)]
+    public class GetAllTranslationStatusesInput
+    {
+        public GetAllTranslationStatusesInput() { }
+    }
+}

@@ -1,0 +1,68 @@
+using System;
+using System.Diagnostics;
+using System.Xml.Serialization;
+using System.Xml.Schema;
+
+namespace Garsato.Schemas.Core._2010_09.Datamanagement
+{
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
+	[System.SerializableAttribute()]
+	[System.Diagnostics.DebuggerStepThroughAttribute()]
+	[System.ComponentModel.DesignerCategoryAttribute("code")]
+	[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://garsato.com/Schemas/Core/2010-09/DataManagement", IsNullable=false)]
+	public class StaticTableDataResponse
+	{
+		
+		private string ClientIdField;
+		
+		private Garsato.Schemas.Soa._2006_03.Base.ServiceData ServiceDataField;
+
+
+		[System.Xml.Serialization.XmlAttributeAttribute(AttributeName="clientId")]
+		public string ClientId
+		{
+			get
+			{
+				return this.ClientIdField;
+			}
+			set
+			{
+				this.ClientIdField = value;
+			}
+		}
+
+		public string getClientId()
+		{
+			return ClientIdField;
+		}
+
+		public void setClientId( string val )
+		{
+			ClientIdField = val;
+		}
+
+		[System.Xml.Serialization.XmlElementAttribute(ElementName="ServiceData", Namespace="http://garsato.com/Schemas/Soa/2006-03/Base")]
+		public Garsato.Schemas.Soa._2006_03.Base.ServiceData ServiceData
+		{
+			get
+			{
+				return this.ServiceDataField;
+			}
+			set
+			{
+				this.ServiceDataField = value;
+			}
+		}
+
+		public Garsato.Schemas.Soa._2006_03.Base.ServiceData getServiceData()
+		{
+			return ServiceDataField;
+		}
+
+		public void setServiceData( Garsato.Schemas.Soa._2006_03.Base.ServiceData val )
+		{
+			ServiceDataField = val;
+		}
+	}
+}

@@ -1,0 +1,71 @@
+namespace Garsato.Schemas.Core._2012_09.Projectlevelsecurity
+{
+    using System.Xml.Serialization;
+
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://garsato.com/Schemas/Core/2012-09/ProjectLevelSecurity", IsNullable=false)]
+    public class ModifyProjectsInfo {
+        
+        private string clientIdField;
+        
+        private Garsato.Schemas.Soa._2006_03.Base.ModelObject sourceProjectField;
+        
+        private ProjectInformation projectInfoField;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(AttributeName="clientId")]
+        public string ClientId {
+            get {
+                return this.clientIdField;
+            }
+            set {
+                this.clientIdField = value;
+            }
+        }
+        public string getClientId() {
+            return this.clientIdField;
+        }
+        
+        public void setClientId(string val) {
+            this.clientIdField = val;
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("sourceProject")]
+        public Garsato.Schemas.Soa._2006_03.Base.ModelObject SourceProject {
+            get {
+                return this.sourceProjectField;
+            }
+            set {
+                this.sourceProjectField = value;
+            }
+        }
+        public Garsato.Schemas.Soa._2006_03.Base.ModelObject getSourceProject() {
+            return this.sourceProjectField;
+        }
+        
+        public void setSourceProject(Garsato.Schemas.Soa._2006_03.Base.ModelObject val) {
+            this.sourceProjectField = val;
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("projectInfo")]
+        public ProjectInformation ProjectInfo {
+            get {
+                return this.projectInfoField;
+            }
+            set {
+                this.projectInfoField = value;
+            }
+        }
+        public ProjectInformation getProjectInfo() {
+            return this.projectInfoField;
+        }
+        
+        public void setProjectInfo(ProjectInformation val) {
+            this.projectInfoField = val;
+        }
+    }
+}

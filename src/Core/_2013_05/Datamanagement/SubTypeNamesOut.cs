@@ -1,0 +1,127 @@
+using System.Xml.Serialization;
+using System.Collections;
+namespace Garsato.Schemas.Core._2013_05.Datamanagement
+{
+    
+    
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://garsato.com/Schemas/Core/2013-05/DataManagement", IsNullable=false)]
+    public class SubTypeNamesOut {
+        
+        private string TypeNameField;
+
+        [System.Xml.Serialization.XmlAttributeAttribute("typeName")]
+        public string TypeName {
+            get {
+                return this.TypeNameField;
+            }
+            set {
+                this.TypeNameField = value;
+            }
+        }
+        
+        public string getTypeName() {
+            return this.TypeNameField;
+        }
+        
+        public void setTypeName(string val) {
+            this.TypeNameField = val;
+        }
+        
+        private string ExclusionPreferenceField;
+
+        [System.Xml.Serialization.XmlAttributeAttribute("exclusionPreference")]
+        public string ExclusionPreference {
+            get {
+                return this.ExclusionPreferenceField;
+            }
+            set {
+                this.ExclusionPreferenceField = value;
+            }
+        }
+        
+        public string getExclusionPreference() {
+            return this.ExclusionPreferenceField;
+        }
+        
+        public void setExclusionPreference(string val) {
+            this.ExclusionPreferenceField = val;
+        }
+        
+        private string ContextNameField;
+
+        [System.Xml.Serialization.XmlAttributeAttribute("contextName")]
+        public string ContextName {
+            get {
+                return this.ContextNameField;
+            }
+            set {
+                this.ContextNameField = value;
+            }
+        }
+        
+        public string getContextName() {
+            return this.ContextNameField;
+        }
+        
+        public void setContextName(string val) {
+            this.ContextNameField = val;
+        }
+        
+        private string[] SubTypeNamesField;
+
+        [System.Xml.Serialization.XmlElementAttribute("subTypeNames")]
+        public string[] SubTypeNames {
+            get {
+                return this.SubTypeNamesField;
+            }
+            set {
+                this.SubTypeNamesField = value;
+            }
+        }
+        
+        public ArrayList getSubTypeNames() {
+            if ((this.SubTypeNamesField == null)) {
+                return new ArrayList();
+            }
+            else {
+                return new ArrayList(this.SubTypeNamesField);
+            }
+        }
+        
+        public void setSubTypeNames(ArrayList val) {
+            this.SubTypeNamesField = new string[val.Count];
+            val.CopyTo(this.SubTypeNamesField);
+        }
+        
+        private string[] DisplayableSubTypeNamesField;
+
+        [System.Xml.Serialization.XmlElementAttribute("displayableSubTypeNames")]
+        public string[] DisplayableSubTypeNames {
+            get {
+                return this.DisplayableSubTypeNamesField;
+            }
+            set {
+                this.DisplayableSubTypeNamesField = value;
+            }
+        }
+        
+        public ArrayList getDisplayableSubTypeNames() {
+            if ((this.DisplayableSubTypeNamesField == null)) {
+                return new ArrayList();
+            }
+            else {
+                return new ArrayList(this.DisplayableSubTypeNamesField);
+            }
+        }
+        
+        public void setDisplayableSubTypeNames(ArrayList val) {
+            this.DisplayableSubTypeNamesField = new string[val.Count];
+            val.CopyTo(this.DisplayableSubTypeNamesField);
+        }
+    }
+}

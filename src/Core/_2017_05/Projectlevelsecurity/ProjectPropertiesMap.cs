@@ -1,0 +1,62 @@
+namespace Garsato.Schemas.Core._2017_05.Projectlevelsecurity {
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://garsato.com/Schemas/Core/2017-05/ProjectLevelSecurity", IsNullable=false)]
+    public class ProjectPropertiesMap {
+        
+        private string keyField;
+        
+        private string[] valueField;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(AttributeName="key")]
+        public string Key {
+            get {
+                return this.keyField;
+            }
+            set {
+                this.keyField = value;
+            }
+        }
+
+		public string getKey()
+		{
+			return this.keyField;
+		}
+
+		public void setKey(string val)
+		{
+			this.keyField = val;
+		}
+        
+        [System.Xml.Serialization.XmlElementAttribute("value")]
+        public string[] Value {
+            get {
+                return this.valueField;
+            }
+            set {
+                this.valueField = value;
+            }
+        }
+
+		public System.Collections.ArrayList getValue()
+		{
+			if ( this.valueField == null ) 
+			{ 
+				return new System.Collections.ArrayList(); 
+			} 
+			else return new System.Collections.ArrayList( this.valueField );
+		}
+
+		public void setValue(System.Collections.ArrayList val)
+		{
+			this.valueField = new string[val.Count];
+			val.CopyTo(this.valueField);
+		}
+        
+    }
+}

@@ -1,0 +1,66 @@
+namespace Garsato.Schemas.Core._2017_11.Logicalobject
+{
+    using System.Diagnostics;
+    using System.Xml.Serialization;
+    using System;
+    using System.Xml.Schema;
+    using System.ComponentModel;
+    using Garsato.Schemas.Soa._2006_03.Base;
+    
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://garsato.com/Schemas/Core/2017-11/LogicalObject", IsNullable=false)]
+    public class ClassificationObjectInfoMap
+    {
+        
+        private string KeyField;
+        
+        private ClassAttributeInfo ValueField;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(AttributeName="key")]
+        public string Key
+        {
+            get
+            {
+                return this.KeyField;
+            }
+            set
+            {
+                this.KeyField = value;
+            }
+        }
+        
+        public string getKey() {
+            return this.KeyField;
+        }
+        
+        public void setKey(string val) {
+            this.KeyField = val;
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("value")]
+        public ClassAttributeInfo Value
+        {
+            get
+            {
+                return this.ValueField;
+            }
+            set
+            {
+                this.ValueField = value;
+            }
+        }
+        
+        public ClassAttributeInfo getValue() {
+            return this.ValueField;
+        }
+        
+        public void setValue(ClassAttributeInfo val) {
+            this.ValueField = val;
+        }
+    }
+}
