@@ -7,7 +7,7 @@ namespace Garsato.Schemas.Core._2006_03.Datamanagement
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://plm.example/Schemas/Core/2006-03/DataManagement", IsNullable=false)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://garsato.com/Schemas/Core/2006-03/DataManagement", IsNullable=false)]
     public class Relationship
     {
         private string ClientIdField;

@@ -7,7 +7,7 @@ namespace Garsato.Schemas.Core._2010_04.Languageinformation
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://plm.example/Schemas/Core/2010-04/LanguageInformation", IsNullable=false)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://garsato.com/Schemas/Core/2010-04/LanguageInformation", IsNullable=false)]
     public class GetAllTranslationStatusesInput
     {
         public GetAllTranslationStatusesInput() { }

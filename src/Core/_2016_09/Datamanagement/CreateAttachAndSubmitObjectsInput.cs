@@ -11,10 +11,10 @@ namespace Garsato.Schemas.Core._2016_09.Datamanagement
     [System.Xml.Serialization.XmlRootAttribute(Namespace="http://garsato.com/Schemas/Core/2016-09/DataManagement", IsNullable=false)]
     public class CreateAttachAndSubmitObjectsInput {
         
-        private Garsato.Schemas.Core._2015_07.Datamanagement.CreateIn2[] inputsField;
+        private Garsato.Schemas.Internal.Core._2012_10.Datamanagement.CreateIn2[] inputsField;
         
         [System.Xml.Serialization.XmlElementAttribute("inputs")]
-        public Garsato.Schemas.Core._2015_07.Datamanagement.CreateIn2[] Inputs {
+        public Garsato.Schemas.Internal.Core._2012_10.Datamanagement.CreateIn2[] Inputs {
             get {
                 return this.inputsField;
             }
@@ -32,7 +32,7 @@ namespace Garsato.Schemas.Core._2016_09.Datamanagement
         }
         
         public void setInputs(System.Collections.ArrayList val) {
-            this.inputsField = new Garsato.Schemas.Core._2015_07.Datamanagement.CreateIn2[val.Count];
+            this.inputsField = new Garsato.Schemas.Internal.Core._2012_10.Datamanagement.CreateIn2[val.Count];
             val.CopyTo(this.inputsField);
         }
     }

@@ -1,7 +1,7 @@
 using System;
 using System.Xml.Serialization;
 using Garsato.Schemas.Soa._2006_03.Base;
-using Garsato.Schemas.Core._2015_07.Datamanagement;
+using Garsato.Schemas.Internal.Core._2012_10.Datamanagement;
 
 namespace Garsato.Schemas.Core._2018_06.Datamanagement
 {

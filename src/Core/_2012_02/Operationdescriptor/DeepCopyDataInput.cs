@@ -1,0 +1,13 @@
+using System.Xml.Serialization;
+
+namespace Garsato.Schemas.Core._2012_02.Operationdescriptor
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://garsato.com/Schemas/Core/2012-02/OperationDescriptor", IsNullable=false)]
+    public class DeepCopyDataInput {
+    }
+}
