@@ -34,7 +34,7 @@ namespace Garsato.Schemas.Core.Tests
             DateTime d1 = new DateTime(2021, 3, 4, 5, 6, 7), d2 = new DateTime(2022, 8, 9, 10, 11, 12);
             var data = new CreateInput();
             data.setBoName("Item");
-            data.setStringProps(new ArrayList { Map<StringMap>("object_name", "bolt"), Map<StringMap>("object_desc", "M6") });
+            data.setStringProps(new ArrayList { Map<StringMap>("part_name", "bolt"), Map<StringMap>("part_note", "M6") });
             data.setStringArrayProps(new ArrayList { Map<StringVectorMap>("aliases", new ArrayList { "a1", "a2" }), Map<StringVectorMap>("codes", new ArrayList { "k1" }) });
             data.setDateProps(new ArrayList { Map<DateMap>("start", d1), Map<DateMap>("end", d2) });
             data.setDateArrayProps(new ArrayList { Map<DateVectorMap>("milestones", new ArrayList { d1, d2 }), Map<DateVectorMap>("reviews", new ArrayList { d2 }) });
@@ -48,17 +48,17 @@ namespace Garsato.Schemas.Core.Tests
             Assert.Equal(Dm08 + "CreateObjectsInput", xml.Name);
             Assert.Equal(new[] { "c1:Item", "c2:Folder" }, xml.Elements(Dm08 + "input").Select(e => (string)e.Attribute("clientId") + ":" + (string)e.Element(Dm08 + "data").Attribute("boName")));
             XElement x = xml.Element(Dm08 + "input").Element(Dm08 + "data");
-            Assert.Equal(new[] { "object_name=bolt", "object_desc=M6", "aliases=a1,a2", "codes=k1", "start=2021-03-04T05:06:07", "end=2022-08-09T10:11:12",
+            Assert.Equal(new[] { "part_name=bolt", "part_note=M6", "aliases=a1,a2", "codes=k1", "start=2021-03-04T05:06:07", "end=2022-08-09T10:11:12",
                 "milestones=2021-03-04T05:06:07,2022-08-09T10:11:12", "reviews=2022-08-09T10:11:12" },
                 new[] { "stringProps", "stringArrayProps", "dateProps", "dateArrayProps" }.SelectMany(n => Entries(x, Dm08 + n)));
 
             var createData = new CreateInput2();
             createData.setBoName("Item");
-            createData.setPropertyNameValues(new ArrayList { Map<PropertyValues>("object_name", new ArrayList { "nut" }), Map<PropertyValues>("object_desc", new ArrayList { "M8", "zinc" }) });
+            createData.setPropertyNameValues(new ArrayList { Map<PropertyValues>("part_name", new ArrayList { "nut" }), Map<PropertyValues>("part_note", new ArrayList { "M8", "zinc" }) });
             CreateIn2 j1 = new CreateIn2(), j2 = new CreateIn2();
             j1.setClientId("j1"); j1.setPasteProp("contents"); j1.setCreateData(createData); j1.setTargetObject(new ModelObject { Uid = "f1" });
-            j1.setDataToBeRelated(new ArrayList { Map<PropertyValues>("IMAN_specification", new ArrayList { "ds1" }) });
-            j1.setWorkflowData(new ArrayList { Map<PropertyValues>("template", new ArrayList { "TCM" }) });
+            j1.setDataToBeRelated(new ArrayList { Map<PropertyValues>("spec_link", new ArrayList { "ds1" }) });
+            j1.setWorkflowData(new ArrayList { Map<PropertyValues>("template", new ArrayList { "flow_1" }) });
             j2.setClientId("j2"); j2.setTargetObject(new ModelObject { Uid = "f2" });
             var attach = new CreateAttachAndSubmitObjectsInput();
             attach.setInputs(new ArrayList { j1, j2 });
@@ -69,8 +69,8 @@ namespace Garsato.Schemas.Core.Tests
                 xa.Elements(Dm16 + "inputs").Select(e => (string)e.Attribute("clientId") + ":" + (string)e.Element(Dm12Internal + "targetObject").Attribute("uid")));
             XElement xj = xa.Element(Dm16 + "inputs"), xc = xj.Element(Dm12Internal + "createData");
             Assert.Equal(new[] { "contents", "Item" }, new[] { (string)xj.Attribute("pasteProp"), (string)xc.Attribute("boName") });
-            Assert.Equal(new[] { "object_name=nut", "object_desc=M8,zinc" }, Entries(xc, Dm12Internal + "propertyNameValues"));
-            Assert.Equal(new[] { "IMAN_specification=ds1", "template=TCM" }, Entries(xj, Dm12Internal + "dataToBeRelated").Concat(Entries(xj, Dm12Internal + "workflowData")));
+            Assert.Equal(new[] { "part_name=nut", "part_note=M8,zinc" }, Entries(xc, Dm12Internal + "propertyNameValues"));
+            Assert.Equal(new[] { "spec_link=ds1", "template=flow_1" }, Entries(xj, Dm12Internal + "dataToBeRelated").Concat(Entries(xj, Dm12Internal + "workflowData")));
 
             var response = Xml.Read<CreateOrUpdateGDELinksResponse>(
                 "<CreateOrUpdateGDELinksResponse xmlns='" + Dm08 + "'>" +
@@ -123,7 +123,7 @@ namespace Garsato.Schemas.Core.Tests
         public void Job03_DataManagement_WhereUsed()
         {
             var config = new WhereUsedConfigParameters();
-            config.setStringMap(new ArrayList { Map<WUStringMap>("rule", "Latest Working"), Map<WUStringMap>("scope", "all") });
+            config.setStringMap(new ArrayList { Map<WUStringMap>("rule", "rule_1"), Map<WUStringMap>("scope", "all") });
             config.setDateMap(new ArrayList { Map<WUDateMap>("effectivity", new DateTime(2021, 3, 4, 5, 6, 7)), Map<WUDateMap>("cutoff", new DateTime(2022, 8, 9, 10, 11, 12)) });
             config.setTagMap(new ArrayList { Map<WUTagMap>("revRule", new ModelObject { Uid = "rr1" }), Map<WUTagMap>("variantRule", new ModelObject { Uid = "vr1" }) });
             config.setIntMap(new ArrayList { Map<WUIntMap>("depth", 3) });
@@ -144,7 +144,7 @@ namespace Garsato.Schemas.Core.Tests
                 .Select(e => (string)e.Attribute("clientId") + ":" + (string)e.Attribute("useLocalParams") + ":" + (string)e.Element(Dm12 + "inputObject").Attribute("uid")));
             Assert.Equal(new[] { "depth=1" }, Entries(xml.Element(Dm12 + "input").Element(Dm12 + "inputParams"), Dm12 + "intMap"));
             XElement c = xml.Element(Dm12 + "configParams");
-            Assert.Equal(new[] { "rule=Latest Working", "scope=all", "effectivity=2021-03-04T05:06:07", "cutoff=2022-08-09T10:11:12", "revRule=rr1", "variantRule=vr1",
+            Assert.Equal(new[] { "rule=rule_1", "scope=all", "effectivity=2021-03-04T05:06:07", "cutoff=2022-08-09T10:11:12", "revRule=rr1", "variantRule=vr1",
                 "depth=3", "precise=true", "unit=2.5", "quantity=1.5" },
                 new[] { "stringMap", "dateMap", "tagMap", "intMap", "boolMap", "doubleMap", "floatMap" }.SelectMany(n => Entries(c, Dm12 + n)));
 

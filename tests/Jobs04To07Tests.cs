@@ -53,15 +53,15 @@ namespace Garsato.Schemas.Core.Tests
 
             var response = Xml.Read<GenerateNextValuesResponse>(
                 "<GenerateNextValuesResponse xmlns='" + Ns1305 + "'>" +
-                "<generatedValues clientId='c1'><generatedValues key='item_id'><value nextValue='000101' errorCode='0' isModifiable='true'/></generatedValues>" +
-                "<generatedValues key='item_revision_id'><value nextValue='A' errorCode='7' isModifiable='false'/></generatedValues></generatedValues>" +
+                "<generatedValues clientId='c1'><generatedValues key='part_code'><value nextValue='000101' errorCode='0' isModifiable='true'/></generatedValues>" +
+                "<generatedValues key='part_rev'><value nextValue='A' errorCode='7' isModifiable='false'/></generatedValues></generatedValues>" +
                 "<generatedValues clientId='c2'/>" +
                 "<ServiceData xmlns='" + Xml.Base + "'/></GenerateNextValuesResponse>");
             Assert.NotNull(response.getServiceData());
             var outputs = response.getGeneratedValues().Cast<GeneratedValuesOutput>().ToList();
             Assert.Equal(new[] { "c1", "c2" }, outputs.Select(o => o.getClientId()));
             var values = outputs[0].getGeneratedValues().Cast<GeneratedValuesMap>().ToList();
-            Assert.Equal(new[] { "item_id", "item_revision_id" }, values.Select(m => m.getKey()));
+            Assert.Equal(new[] { "part_code", "part_rev" }, values.Select(m => m.getKey()));
             Assert.Equal(new[] { "000101|0|True", "A|7|False" }, values.Select(m => m.getValue().getNextValue() + "|" + m.getValue().getErrorCode() + "|" + m.getValue().getIsModifiable()));
         }
 

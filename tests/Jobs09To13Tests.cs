@@ -45,11 +45,11 @@ namespace Garsato.Schemas.Core.Tests
         }
 
         [Fact]
-        public void Job10_Lov_NextValuesAndSearchResults()
+        public void Job10_Lov_InitialAndNextValuesAndSearchResults()
         {
             XNamespace ns = "http://garsato.com/Schemas/Core/2013-05/LOV";
             var filter = new LovFilterData();
-            filter.setOrder(1); filter.setMaxResults(50); filter.setSortPropertyName("object_name"); filter.setNumberToReturn(25); filter.setFilterString("A*");
+            filter.setOrder(1); filter.setMaxResults(50); filter.setSortPropertyName("part_name"); filter.setNumberToReturn(25); filter.setFilterString("A*");
             var data = new LOVData();
             data.setCurrentIndex(25); data.setStyle("list"); data.setAdditionalValuesSkipped(true); data.setFilterData(filter);
             data.setUnProcessedObjects(new ArrayList { "x1", "x2" });
@@ -59,29 +59,44 @@ namespace Garsato.Schemas.Core.Tests
             XElement xml = Xml.Write(input);
             Assert.Equal(ns + "GetNextLOVValuesInput", xml.Name);
             XElement d = xml.Element(ns + "lovData"), f = d.Element(ns + "filterData");
-            Assert.Equal(new[] { "25", "list", "true", "1", "50", "object_name", "25", "A*" },
+            Assert.Equal(new[] { "25", "list", "true", "1", "50", "part_name", "25", "A*" },
                 new[] { "currentIndex", "style", "additionalValuesSkipped" }.Select(a => (string)d.Attribute(a))
                     .Concat(new[] { "order", "maxResults", "sortPropertyName", "numberToReturn", "filterString" }.Select(a => (string)f.Attribute(a))));
             Assert.Equal(new[] { "x1", "x2" }, d.Elements(ns + "unProcessedObjects").Select(e => e.Value));
             Assert.Equal(new[] { "lov1", "lov2" }, d.Elements(ns + "lovs").Select(e => (string)e.Attribute("uid")));
 
+            var lovInput = new LOVInput();
+            lovInput.setOperationName("Create"); lovInput.setBoName("Part"); lovInput.setOwningObject(new ModelObject { Uid = "own1" });
+            var p1 = new PropertyValues(); p1.setKey("part_name"); p1.setValue(new ArrayList { "n1", "n2" });
+            var p2 = new PropertyValues(); p2.setKey("part_note"); p2.setValue(new ArrayList { "m1" });
+            lovInput.setPropertyValues(new ArrayList { p1, p2 });
+            var initialData = new InitialLovData();
+            initialData.setLovInput(lovInput);
+            var initial = new GetInitialLOVValuesInput();
+            initial.setInitialData(initialData);
+            XElement li = Xml.Write(initial).Element(ns + "initialData").Element(ns + "lovInput");
+            Assert.Equal(new[] { "Create", "Part", "own1" },
+                new[] { (string)li.Attribute("operationName"), (string)li.Attribute("boName"), (string)li.Element(ns + "owningObject").Attribute("uid") });
+            Assert.Equal(new[] { "part_name=n1,n2", "part_note=m1" }, li.Elements(ns + "propertyValues")
+                .Select(e => (string)e.Attribute("key") + "=" + string.Join(",", e.Elements(ns + "value").Select(v => v.Value))));
+
             var response = Xml.Read<LOVSearchResults>(
                 "<LOVSearchResults xmlns='" + ns + "' moreValuesExist='true'>" +
-                "<lovValues uid='r1'><propInternalValues key='object_name'><value>A1</value><value>A2</value></propInternalValues>" +
-                "<propInternalValueTypes key='object_name' value='8'/><propDisplayValues key='object_name'><value>Alpha</value></propDisplayValues>" +
+                "<lovValues uid='r1'><propInternalValues key='part_name'><value>A1</value><value>A2</value></propInternalValues>" +
+                "<propInternalValueTypes key='part_name' value='8'/><propDisplayValues key='part_name'><value>Alpha</value></propDisplayValues>" +
                 "<childRows uid='r1a'/></lovValues>" +
-                "<lovValues uid='r2'><propInternalValues key='object_desc'><value>B1</value></propInternalValues>" +
-                "<propDisplayValues key='object_desc'><value>Beta</value></propDisplayValues></lovValues>" +
+                "<lovValues uid='r2'><propInternalValues key='part_note'><value>B1</value></propInternalValues>" +
+                "<propDisplayValues key='part_note'><value>Beta</value></propDisplayValues></lovValues>" +
                 "<ServiceData xmlns='" + Xml.Base + "'/></LOVSearchResults>");
             Assert.NotNull(response.getServiceData());
             Assert.True(response.getMoreValuesExist());
             LOVValueRow[] rows = response.getLovValues().Cast<LOVValueRow>().ToArray();
             Func<ArrayList, string> values = list => string.Join(";", list.Cast<PropertyValues>().Select(p => p.getKey() + "=" + string.Join(",", p.getValue().Cast<string>())));
             Assert.Equal(new[] { "r1", "r2" }, rows.Select(r => r.getUid()));
-            Assert.Equal(new[] { "object_name=A1,A2", "object_desc=B1" }, rows.Select(r => values(r.getPropInternalValues())));
-            Assert.Equal(new[] { "object_name=Alpha", "object_desc=Beta" }, rows.Select(r => values(r.getPropDisplayValues())));
+            Assert.Equal(new[] { "part_name=A1,A2", "part_note=B1" }, rows.Select(r => values(r.getPropInternalValues())));
+            Assert.Equal(new[] { "part_name=Alpha", "part_note=Beta" }, rows.Select(r => values(r.getPropDisplayValues())));
             var type = (StringIntMap)rows[0].getPropInternalValueTypes()[0];
-            Assert.Equal(("object_name", 8, "r1a"), (type.getKey(), type.getValue(), ((LOVValueRow)rows[0].getChildRows()[0]).getUid()));
+            Assert.Equal(("part_name", 8, "r1a"), (type.getKey(), type.getValue(), ((LOVValueRow)rows[0].getChildRows()[0]).getUid()));
         }
 
         [Fact]
@@ -97,27 +112,27 @@ namespace Garsato.Schemas.Core.Tests
             var response = Xml.Read<CreateDescResponse>(
                 "<CreateDescResponse xmlns='" + ns + "'>" +
                 "<createDescs businessObjectTypeName='Item'>" +
-                "<propDescs propName='item_id' displayName='ID' propType='8' propValueType='9' maxLength='32' maxNumElems='1' attachedSpecifier='2'" +
+                "<propDescs propName='part_code' displayName='ID' propType='8' propValueType='9' maxLength='32' maxNumElems='1' attachedSpecifier='2'" +
                 " defaultValue='000' isDisplayable='true' isRequired='true' isArray='false' isModifiable='true' isEnabled='true'>" +
-                "<lov uid='lov1'/><interdependentProps>object_name</interdependentProps><namingPatterns>NNNN</namingPatterns></propDescs>" +
-                "<propDescs propName='object_name'/>" +
+                "<lov uid='lov1'/><interdependentProps>part_name</interdependentProps><namingPatterns>NNNN</namingPatterns></propDescs>" +
+                "<propDescs propName='part_name'/>" +
                 "<secondaryCreateDescs key='revision'><value businessObjectTypeName='ItemRevision' compoundingCtxt='rev' isRequired='true' isArray='true'>" +
-                "<propDescs propName='item_revision_id'/></value></secondaryCreateDescs></createDescs>" +
+                "<propDescs propName='part_rev'/></value></secondaryCreateDescs></createDescs>" +
                 "<createDescs businessObjectTypeName='Folder'/>" +
                 "<ServiceData xmlns='" + Xml.Base + "'/></CreateDescResponse>");
             Assert.NotNull(response.getServiceData());
             CreateDesc[] descs = response.getCreateDescs().Cast<CreateDesc>().ToArray();
             Assert.Equal(new[] { "Item", "Folder" }, descs.Select(c => c.getBusinessObjectTypeName()));
             PropDesc[] props = descs[0].getPropDescs().Cast<PropDesc>().ToArray();
-            Assert.Equal(new[] { "item_id", "object_name" }, props.Select(p => p.getPropName()));
+            Assert.Equal(new[] { "part_code", "part_name" }, props.Select(p => p.getPropName()));
             PropDesc p0 = props[0];
-            Assert.Equal(new object[] { "ID", 8, 9, 32, 1, 2, "000", true, true, false, true, true, "lov1", "object_name", "NNNN" },
+            Assert.Equal(new object[] { "ID", 8, 9, 32, 1, 2, "000", true, true, false, true, true, "lov1", "part_name", "NNNN" },
                 new object[] { p0.getDisplayName(), p0.getPropType(), p0.getPropValueType(), p0.getMaxLength(), p0.getMaxNumElems(),
                     p0.getAttachedSpecifier(), p0.getDefaultValue(), p0.getIsDisplayable(), p0.getIsRequired(), p0.getIsArray(),
                     p0.getIsModifiable(), p0.getIsEnabled(), p0.getLov().getUid(), p0.getInterdependentProps()[0], p0.getNamingPatterns()[0] });
             var secondary = (SecCreateDescMap)descs[0].getSecondaryCreateDescs()[0];
             var sec = (SecCreateDesc)secondary.getValue()[0];
-            Assert.Equal(new object[] { "revision", "ItemRevision", "rev", true, true, "item_revision_id" },
+            Assert.Equal(new object[] { "revision", "ItemRevision", "rev", true, true, "part_rev" },
                 new object[] { secondary.getKey(), sec.getBusinessObjectTypeName(), sec.getCompoundingCtxt(), sec.getIsRequired(), sec.getIsArray(),
                     ((PropDesc)sec.getPropDescs()[0]).getPropName() });
         }

@@ -19,12 +19,12 @@ namespace Garsato.Schemas.Core.Tests
         {
             const string ns = "http://garsato.com/Schemas/Core/2008-06/StructureManagement";
             var first = new InStructureAssociationInfo();
-            first.setAssociationType("TC_Feature");
+            first.setAssociationType("link_b");
             first.setPrimaryBOMLine(new ModelObject { Uid = "p1" });
             first.setContextBOMLine(new ModelObject { Uid = "c1" });
             first.setSecondaries(new ArrayList { new ModelObject { Uid = "s1" }, new ModelObject { Uid = "s2" } });
             var second = new InStructureAssociationInfo();
-            second.setAssociationType("TC_Link");
+            second.setAssociationType("link_a");
             second.setPrimaryBOMLine(new ModelObject { Uid = "p2" });
             second.setContextBOMLine(new ModelObject { Uid = "c2" });
             second.setSecondaries(new ArrayList { new ModelObject { Uid = "s3" } });
@@ -33,19 +33,19 @@ namespace Garsato.Schemas.Core.Tests
             XElement xml = Xml.Write(input);
             Assert.Equal(XName.Get("CreateInStructureAssociationsInput", ns), xml.Name);
             var inputs = xml.Elements(XName.Get("inputs", ns)).ToList();
-            Assert.Equal(new[] { "TC_Feature", "TC_Link" }, inputs.Select(e => (string)e.Attribute("associationType")));
+            Assert.Equal(new[] { "link_b", "link_a" }, inputs.Select(e => (string)e.Attribute("associationType")));
             Assert.Equal(new[] { "p1", "p2" }, inputs.Select(e => (string)e.Element(XName.Get("primaryBOMLine", ns)).Attribute("uid")));
             Assert.Equal(new[] { "c1", "c2" }, inputs.Select(e => (string)e.Element(XName.Get("contextBOMLine", ns)).Attribute("uid")));
             Assert.Equal(new[] { "s1,s2", "s3" }, inputs.Select(e => string.Join(",", e.Elements(XName.Get("secondaries", ns)).Select(s => (string)s.Attribute("uid")))));
 
             var response = Xml.Read<GetSecondariesOfInStructureAssociationResponse>(
                 "<GetSecondariesOfInStructureAssociationResponse xmlns='" + ns + "'><ServiceData xmlns='" + Xml.Base + "'/>" +
-                "<secondariesInfo associationType='TC_Feature'><primaryBOMLine uid='p1'/><secondaries uid='s1'/><secondaries uid='s2'/></secondariesInfo>" +
-                "<secondariesInfo associationType='TC_Link'><primaryBOMLine uid='p2'/><secondaries uid='s3'/></secondariesInfo>" +
+                "<secondariesInfo associationType='link_b'><primaryBOMLine uid='p1'/><secondaries uid='s1'/><secondaries uid='s2'/></secondariesInfo>" +
+                "<secondariesInfo associationType='link_a'><primaryBOMLine uid='p2'/><secondaries uid='s3'/></secondariesInfo>" +
                 "</GetSecondariesOfInStructureAssociationResponse>");
             Assert.NotNull(response.getServiceData());
             var infos = response.getSecondariesInfo().Cast<SecondariesOfInStructureAssociation>().ToList();
-            Assert.Equal(new[] { "TC_Feature", "TC_Link" }, infos.Select(i => i.getAssociationType()));
+            Assert.Equal(new[] { "link_b", "link_a" }, infos.Select(i => i.getAssociationType()));
             Assert.Equal(new[] { "p1", "p2" }, infos.Select(i => i.getPrimaryBOMLine().getUid()));
             Assert.Equal(new[] { "s1,s2", "s3" }, infos.Select(i => string.Join(",", i.getSecondaries().Cast<ModelObject>().Select(m => m.getUid()))));
         }
@@ -75,10 +75,10 @@ namespace Garsato.Schemas.Core.Tests
         {
             const string ns = "http://garsato.com/Schemas/Core/2011-06/OperationDescriptor";
             var name = new StringMap();
-            name.setKey("object_name");
+            name.setKey("part_name");
             name.setValue("Bracket");
             var desc = new StringMap();
-            desc.setKey("object_desc");
+            desc.setKey("part_note");
             desc.setValue("Copy");
             var sizes = new IntVectorMap();
             sizes.setKey("sizes");
@@ -90,7 +90,7 @@ namespace Garsato.Schemas.Core.Tests
             XElement xml = Xml.Write(input);
             Assert.Equal(XName.Get("SaveAsInput", ns), xml.Name);
             Assert.Equal("Item", (string)xml.Attribute("boName"));
-            Assert.Equal(new[] { "object_name=Bracket", "object_desc=Copy" },
+            Assert.Equal(new[] { "part_name=Bracket", "part_note=Copy" },
                 xml.Elements(XName.Get("stringProps", ns)).Select(e => (string)e.Attribute("key") + "=" + (string)e.Attribute("value")));
             XElement ints = xml.Element(XName.Get("intArrayProps", ns));
             Assert.Equal("sizes", (string)ints.Attribute("key"));
@@ -99,18 +99,18 @@ namespace Garsato.Schemas.Core.Tests
             var response = Xml.Read<SaveAsDescResponse>(
                 "<SaveAsDescResponse xmlns='" + ns + "'>" +
                 "<saveAsDescMap key='Item'><value businessObjectName='ItemRevision'>" +
-                "<propDescs copyFromOriginal='true'><parent propName='object_name'/></propDescs>" +
-                "<propDescs copyFromOriginal='false'><parent propName='object_desc'/></propDescs></value></saveAsDescMap>" +
-                "<saveAsDescMap key='Document'><value businessObjectName='DocumentRevision'/></saveAsDescMap>" +
+                "<propDescs copyFromOriginal='true'><parent propName='part_name'/></propDescs>" +
+                "<propDescs copyFromOriginal='false'><parent propName='part_note'/></propDescs></value></saveAsDescMap>" +
+                "<saveAsDescMap key='Document'><value businessObjectName='doc_rev'/></saveAsDescMap>" +
                 "<deepCopyInfoMap key='Item'/><deepCopyInfoMap key='Document'/>" +
                 "<ServiceData xmlns='" + Xml.Base + "'/></SaveAsDescResponse>");
             Assert.NotNull(response.getServiceData());
             var maps = response.getSaveAsDescMap().Cast<SaveAsDescMap>().ToList();
             Assert.Equal(new[] { "Item", "Document" }, maps.Select(m => m.getKey()));
-            Assert.Equal(new[] { "ItemRevision", "DocumentRevision" }, maps.Select(m => m.getValue().getBusinessObjectName()));
+            Assert.Equal(new[] { "ItemRevision", "doc_rev" }, maps.Select(m => m.getValue().getBusinessObjectName()));
             var props = maps[0].getValue().getPropDescs().Cast<PropDescSaveAs>().ToList();
             Assert.Equal(new[] { true, false }, props.Select(p => p.getCopyFromOriginal()));
-            Assert.Equal(new[] { "object_name", "object_desc" }, props.Select(p => p.getParent().getPropName()));
+            Assert.Equal(new[] { "part_name", "part_note" }, props.Select(p => p.getParent().getPropName()));
             Assert.Equal(new[] { "Item", "Document" }, response.getDeepCopyInfoMap().Cast<DeepCopyInfoMap>().Select(m => m.getKey()));
         }
 
@@ -120,17 +120,17 @@ namespace Garsato.Schemas.Core.Tests
             const string ns = "http://garsato.com/Schemas/Core/2018-06/LogicalObject";
             Func<string, string, RootObject> root = (clientId, uid) => { var r = new RootObject(); r.setClientID(clientId); r.setRoot(new ModelObject { Uid = uid }); return r; };
             var part = new GetLogicalObjectInput2();
-            part.setLoTypeName("Fnd0LOPart");
+            part.setLoTypeName("lo_part");
             part.setRootObjects(new ArrayList { root("c1", "r1"), root("c2", "r2") });
             var doc = new GetLogicalObjectInput2();
-            doc.setLoTypeName("Fnd0LODoc");
+            doc.setLoTypeName("lo_doc");
             doc.setRootObjects(new ArrayList { root("c3", "r3") });
             var input = new GetLogicalObjects2Input();
             input.setLoInputs(new ArrayList { part, doc });
             XElement xml = Xml.Write(input);
             Assert.Equal(XName.Get("GetLogicalObjects2Input", ns), xml.Name);
             var loInputs = xml.Elements(XName.Get("loInputs", ns)).ToList();
-            Assert.Equal(new[] { "Fnd0LOPart", "Fnd0LODoc" }, loInputs.Select(e => (string)e.Attribute("loTypeName")));
+            Assert.Equal(new[] { "lo_part", "lo_doc" }, loInputs.Select(e => (string)e.Attribute("loTypeName")));
             Assert.Equal(new[] { "c1:r1,c2:r2", "c3:r3" }, loInputs.Select(e => string.Join(",", e.Elements(XName.Get("rootObjects", ns))
                 .Select(r => (string)r.Attribute("clientID") + ":" + (string)r.Element(XName.Get("root", ns)).Attribute("uid")))));
 

@@ -26,7 +26,7 @@ namespace Garsato.Schemas.Core.Tests
             map.setValue(new ArrayList { revision });
             var item = new Dm.CreateInput2();
             item.setBoName("Item");
-            item.setPropertyNameValues(new ArrayList { Pv("object_name", "n1", "n2") });
+            item.setPropertyNameValues(new ArrayList { Pv("part_name", "n1", "n2") });
             item.setCompoundCreateInput(new ArrayList { map });
             var first = new Dm.CreateIn2();
             first.setClientId("c1");
@@ -51,7 +51,7 @@ namespace Garsato.Schemas.Core.Tests
             XElement compound = create.Element(ns + "compoundCreateInput");
             Assert.Equal("revision", (string)compound.Attribute("key"));
             Assert.Equal("ItemRevision", (string)compound.Element(ns + "value").Attribute("boName"));
-            Assert.Equal(new[] { "object_name=n1,n2", "specs=d1", "template=wf1" },
+            Assert.Equal(new[] { "part_name=n1,n2", "specs=d1", "template=wf1" },
                 new[] { create.Element(ns + "propertyNameValues"), inputs[0].Element(ns + "dataToBeRelated"), inputs[0].Element(ns + "workflowData") }
                     .Select(e => (string)e.Attribute("key") + "=" + string.Join(",", e.Elements(ns + "value").Select(v => v.Value))));
 
@@ -185,13 +185,13 @@ namespace Garsato.Schemas.Core.Tests
         {
             XNamespace ns = "http://garsato.com/Schemas/Internal/Core/2010-04/StructureManagement";
             var input = new Sm.ValidateInStructureAssociationsInput();
-            input.setAssociationType("MEInstalledIn");
+            input.setAssociationType("installed_in");
             input.setNumLevels(3);
             input.setBomlines(new ArrayList { new ModelObject { Uid = "l1" }, new ModelObject { Uid = "l2" } });
 
             XElement xml = Xml.Write(input);
             Assert.Equal(ns + "ValidateInStructureAssociationsInput", xml.Name);
-            Assert.Equal("MEInstalledIn", (string)xml.Attribute("associationType"));
+            Assert.Equal("installed_in", (string)xml.Attribute("associationType"));
             Assert.Equal(3, (int)xml.Attribute("numLevels"));
             Assert.Equal(new[] { "l1", "l2" }, xml.Elements(ns + "bomlines").Select(e => (string)e.Attribute("uid")));
 

@@ -32,11 +32,11 @@ namespace Garsato.Schemas.Core.Tests
             withStructure.setStructure(new ArrayList { structure });
             withArray.setArray(new ArrayList { array });
             var input = new InvokeICTMethodInput();
-            input.setClassName("Fnd0Util"); input.setMethodName("compute");
+            input.setClassName("util_a"); input.setMethodName("compute");
             input.setArgs(new ArrayList { withStructure, withArray });
             XElement xml = Xml.Write(input);
             Assert.Equal(XName.Get("InvokeICTMethodInput", Ns), xml.Name);
-            Assert.Equal("Fnd0Util|compute", Attrs(xml, "className", "methodName"));
+            Assert.Equal("util_a|compute", Attrs(xml, "className", "methodName"));
             XElement[] args = xml.Elements(XName.Get("args", Ns)).ToArray();
             Assert.Equal(new[] { "st", "ar" }, args.Select(a => (string)a.Attribute("val")));
             Assert.Equal(new[] { "s1", "s2" }, args[0].Element(XName.Get("structure", Ns)).Elements(XName.Get("args", Ns)).Select(a => (string)a.Attribute("val")));
@@ -184,7 +184,7 @@ namespace Garsato.Schemas.Core.Tests
                 var p = new PresentedPropertyDefinition();
                 p.setPresentedPropertyName(presented); p.setSourcePropertyName(presented + "Src"); p.setRootOrMemberName(member); p.setDisplayName(presented + "Display"); p.setDescription(presented + "Desc");
                 var t = new LogicalObjectTypeInput2();
-                t.setName(name); t.setParentTypeName("Fnd0LogicalObject"); t.setRootTypeName(name + "Root"); t.setDisplayName(name + "Display"); t.setDescription(name + "Desc"); t.setRetrieveClassificationData(name == "Lo1");
+                t.setName(name); t.setParentTypeName("lo_base"); t.setRootTypeName(name + "Root"); t.setDisplayName(name + "Display"); t.setDescription(name + "Desc"); t.setRetrieveClassificationData(name == "Lo1");
                 t.setMemberPropertyDefinitions(new ArrayList { m }); t.setPresentedPropertyDefinitions(new ArrayList { p });
                 return t;
             }
@@ -193,7 +193,7 @@ namespace Garsato.Schemas.Core.Tests
             XElement xml = Xml.Write(input);
             Assert.Equal(XName.Get("CreateLogicalObjectTypes2Input", Ns18), xml.Name);
             XElement[] types = xml.Elements(XName.Get("logicalObjectTypeInputs", Ns18)).ToArray();
-            Assert.Equal(new[] { "Lo1|Fnd0LogicalObject|Lo1Root|Lo1Display|Lo1Desc|true", "Lo2|Fnd0LogicalObject|Lo2Root|Lo2Display|Lo2Desc|false" },
+            Assert.Equal(new[] { "Lo1|lo_base|Lo1Root|Lo1Display|Lo1Desc|true", "Lo2|lo_base|Lo2Root|Lo2Display|Lo2Desc|false" },
                 types.Select(t => Attrs(t, "name", "parentTypeName", "rootTypeName", "displayName", "description", "retrieveClassificationData")));
             XElement[] members = types.Select(t => t.Element(XName.Get("memberPropertyDefinitions", Ns18))).ToArray();
             Assert.Equal(new[] { "m1|m1Display|m1Desc|false", "m2|m2Display|m2Desc|true" }, members.Select(m => Attrs(m, "memberPropertyName", "displayName", "description", "retrieveClassificationData")));
